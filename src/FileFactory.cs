@@ -52,6 +52,7 @@ namespace DownloadMP3YoutubeNEW
             // A missing history file is created empty and hidden, and the method still returns
             // null.
             fileTemp.Create().Close();
+            fileTemp.Refresh();
             fileTemp.Attributes = FileAttributes.Hidden;
             return null;
         }
@@ -83,6 +84,8 @@ namespace DownloadMP3YoutubeNEW
             else
             {
                 fileTemp.Create().Close();
+                fileTemp.Refresh();
+            fileTemp.Refresh();
                 fileTemp.Attributes = FileAttributes.Normal;
                 // The file was just created empty, so opening it at the start gives the same
                 // result as appending.

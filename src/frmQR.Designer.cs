@@ -27,6 +27,7 @@ namespace DownloadMP3YoutubeNEW
             this.picQR.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picQR.TabIndex = 0;
             this.picQR.TabStop = false;
+            this.picQR.WaitOnLoad = true;
             // 
             // frmQR
             // 

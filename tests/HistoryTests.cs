@@ -97,5 +97,25 @@ namespace DownloadMP3YoutubeNEW.Tests
                 Assert.Equal("Bài hát không tồn tại hoặc đã bị xóa, đổi tên", message);
             }
         }
+
+        [Fact]
+        public void ShowQRCodeOpensTheTitlesSavedPicture()
+        {
+            UI.Reset("Title.mp3|https://www.youtube.com/watch?v=t|/tmp/none/Title.mp3");
+            Directory.CreateDirectory(UI.QRFolder);
+            string picture = UI.QRFolder + "\\Title.png";
+            using (var bitmap = new System.Drawing.Bitmap(20, 20)) bitmap.Save(picture);
+            using (var form = UI.Open())
+            {
+                UI.Select(form, 0);
+                string shown = UI.WhileModal(() => UI.Click(form, "ToolStripMenuItemHienThiMaQR"),
+                    dialog =>
+                    {
+                        var box = UI.Get<PictureBox>(dialog, "picQR");
+                        return dialog.Name + " " + box.ImageLocation + " " + box.Image?.Width;
+                    });
+                Assert.Equal("frmQR " + picture + " 20", shown);
+            }
+        }
     }
 }

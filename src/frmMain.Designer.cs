@@ -355,6 +355,7 @@ namespace DownloadMP3YoutubeNEW
             this.picQR.Size = new System.Drawing.Size(110, 110);
             this.picQR.TabIndex = 19;
             this.picQR.TabStop = false;
+            this.picQR.WaitOnLoad = true;
             // 
             // chkSuDungMaQR
             // 

@@ -309,6 +309,7 @@ namespace DownloadMP3YoutubeNEW
             int y = webEleQR.Location.Y;
             DirectoryInfo df = new DirectoryInfo(Application.StartupPath + "\\QR");
             if (!df.Exists) df.Create(); // Tạo thư mục QR
+            df.Refresh();
             // The folder is set back to normal before new files are written into it. It is hidden
             // again once the QR image is in place.
             df.Attributes = FileAttributes.Normal;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using DownloadMP3YoutubeNEW;
@@ -35,9 +36,48 @@ namespace DownloadMP3YoutubeNEW.Tests
 
         public static void Select(frmMain form, int row) => Get<ListView>(form, "lvHistory").Items[row].Selected = true;
 
+        public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in All(child)) yield return inner;
+            }
+        }
+
         public static void Click(frmMain form, string item) => Get<ToolStripItem>(form, item).PerformClick();
 
-        /// <summary>Runs the action; each modal window it opens is read, then closed.</summary>
+        /// <summary>Pumps the form's messages until done() holds, for at most a minute.</summary>
+        public static void WaitFor(Func<bool> done)
+        {
+            var end = DateTime.Now.AddMinutes(1);
+            while (!done())
+            {
+                if (DateTime.Now > end) throw new TimeoutException();
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Pastes the link, picks the quality and presses Get until the status says success.</summary>
+        public static void Get(frmMain form, string link, string quality)
+        {
+            Get<TextBox>(form, "txtLinkYoutube").Text = link;
+            Get<RadioButton>(form, quality).Checked = true;
+            Get<Button>(form, "btnGet").PerformClick();
+            WaitFor(() => Get<Label>(form, "lblTrangThai1").Text == "Thành công");
+        }
+
+        /// <summary>The file the converter site gives for the browser's current conversion.</summary>
+        public static string Converted(frmMain form)
+        {
+            var chrome = Get<OpenQA.Selenium.Chrome.ChromeDriver>(form, "chrome");
+            using (var web = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                return web.DownloadString(chrome.FindElementById("downloadq").GetAttribute("href")).Trim();
+        }
+
+        /// <summary>Runs the action; each modal window it opens is read, then closed. A read that
+        /// gives null is tried again at the next tick.</summary>
         public static string WhileModal(Action action, Func<Form, string> read)
         {
             string seen = null;
@@ -47,8 +87,10 @@ namespace DownloadMP3YoutubeNEW.Tests
                 foreach (Form open in Application.OpenForms)
                 {
                     if (!open.Modal) continue;
-                    seen = seen == null ? read(open) : seen + "\n" + read(open);
-                    open.Close();
+                    string text = read(open);
+                    if (text == null) return;
+                    seen = seen == null ? text : seen + "\n" + text;
+                    if (open.DialogResult == DialogResult.None) open.Close();
                     return;
                 }
             };

@@ -1,0 +1,152 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using OpenQA.Selenium.Chrome;
+using Xunit;
+
+namespace DownloadMP3YoutubeNEW.Tests
+{
+    /// <summary>Jobs that go through the converter site; run them under stubs/with-stubs.</summary>
+    public class ConverterTests : IDisposable
+    {
+        private const string Link = "https://www.youtube.com/watch?v=abc123";
+        private readonly frmMain form;
+
+        public ConverterTests()
+        {
+            UI.Reset();
+            form = UI.Open();
+        }
+
+        public void Dispose() => form.Close();
+
+        [Fact]
+        public void GetConvertsAtTheChosenQualityAndReusesTheBrowser()
+        {
+            UI.Get(form, Link, "rad192KBPS");
+            Assert.Equal(100, UI.Get<ProgressBar>(form, "progressBarCover").Value);
+            Assert.True(UI.Get<Button>(form, "btnDownload").Enabled);
+            Assert.Equal("mp3 192 kbps of " + Link + ", time none", UI.Converted(form));
+            var browser = UI.Get<ChromeDriver>(form, "chrome");
+
+            UI.Get(form, Link, "rad320KBPS");
+            Assert.Same(browser, UI.Get<ChromeDriver>(form, "chrome"));
+            Assert.Equal("mp3 320 kbps of " + Link + ", time none", UI.Converted(form));
+        }
+
+        [Fact]
+        public void GetWithAnEmptyLinkDoesNothing()
+        {
+            UI.Get<Button>(form, "btnGet").PerformClick();
+            Application.DoEvents();
+            Assert.Null(UI.Get<ChromeDriver>(form, "chrome"));
+            Assert.Equal("", UI.Get<Label>(form, "lblTrangThai1").Text);
+        }
+
+        [Fact]
+        public void GetWithTimeRangeSendsStartAndEnd()
+        {
+            UI.Get<CheckBox>(form, "chkThoiGian").Checked = true;
+            Assert.True(UI.Get<Panel>(form, "pnTime").Enabled);
+            UI.Get<MaskedTextBox>(form, "mtxtThoiGianTu").Text = "000010";
+            UI.Get<MaskedTextBox>(form, "mtxtThoiGianDen").Text = "000130";
+            UI.Get(form, Link, "rad128KBPS");
+            Assert.Equal("mp3 128 kbps of " + Link + ", time 00:00:10-00:01:30", UI.Converted(form));
+        }
+
+        [Fact]
+        public void GetWithQRSavesAndShowsTheSitesPicture()
+        {
+            UI.Get<CheckBox>(form, "chkSuDungMaQR").Checked = true;
+            Assert.True(UI.Get<Label>(form, "lblNote").Visible);
+            UI.Get(form, Link, "rad256KBPS");
+            string picture = UI.QRFolder + "\\abc123.png";
+            using (var saved = new Bitmap(picture)) Assert.Equal(new Size(105, 105), saved.Size);
+            var shown = UI.Get<PictureBox>(form, "picQR");
+            Assert.Equal(picture, shown.ImageLocation);
+            Assert.Equal(new Size(105, 105), shown.Image.Size);
+        }
+
+        [Fact]
+        public void DownloadSavesTheFileAndAddsAHistoryRow()
+        {
+            UI.Get(form, Link, "rad192KBPS");
+            string path = Path.Combine(Path.GetTempPath(), "abc123-saved.mp3");
+            File.Delete(path);
+            var list = UI.Get<ListView>(form, "lvHistory");
+            string seen = UI.WhileModal(() =>
+            {
+                UI.Get<Button>(form, "btnDownload").PerformClick();
+                UI.WaitFor(() => list.Items.Count == 1);
+            }, dialog =>
+            {
+                if (dialog.GetType().Name == "MessageBoxForm") return UI.Get<string>(dialog, "msgbox_text");
+                // The save dialog is named after the title.
+                var name = UI.All(dialog).OfType<ComboBox>().FirstOrDefault(box => box.Text == "abc123");
+                if (name == null) return null;
+                name.Text = path;
+                dialog.AcceptButton.PerformClick();
+                return "saved";
+            });
+            Assert.Equal("saved\nTải thành công ABC123-SAVED.MP3", seen);
+            Assert.Equal("mp3 192 kbps of " + Link + ", time none", File.ReadAllText(path).Trim());
+            Assert.Equal("abc123-saved.mp3|" + Link + "|" + path, File.ReadAllLines(UI.History).Single());
+        }
+
+        [Fact]
+        public void DownloadWithIDMHandsTheLinkToIDMan()
+        {
+            // with-stubs puts the IDMan.exe stand-in where Mono starts it, and the install folder
+            // under its literal name in the current folder, where Directory.Exists looks.
+            File.Delete("abc123.mp3");
+            UI.Get(form, Link, "rad128KBPS");
+            UI.Get<ToolStripItem>(form, "btniDownloadIDM").PerformClick();
+            UI.WaitFor(() => File.Exists("abc123.mp3") && new FileInfo("abc123.mp3").Length > 0);
+            Assert.Equal("mp3 128 kbps of " + Link + ", time none", File.ReadAllText("abc123.mp3").Trim());
+            Assert.Equal("abc123|" + Link + "|", File.ReadAllLines(UI.History).Single());
+            Assert.Single(UI.Get<ListView>(form, "lvHistory").Items);
+            File.Delete("abc123.mp3");
+        }
+
+        [Fact]
+        public void OpenLinkWithChromeStartsChromeOnTheRowsLink()
+        {
+            string link = "https://www.youtube.com/watch?v=chrome" + Environment.TickCount;
+            File.WriteAllText(UI.History, "Song.mp3|" + link + "|/tmp/none/Song.mp3\n");
+            form.Close();
+            using (var opened = UI.Open())
+            {
+                UI.Select(opened, 0);
+                UI.Click(opened, "toolStripMenuMoDiaChiLienKetBangChrome");
+                UI.WaitFor(() => Browsers(link).Any());
+            }
+            foreach (int pid in Browsers(link)) Process.GetProcessById(pid).Kill();
+        }
+
+        [Fact]
+        public void CloseQuitsTheBrowserAndItsDriver()
+        {
+            UI.Get(form, Link, "rad128KBPS");
+            var chrome = UI.Get<ChromeDriver>(form, "chrome");
+            var driver = UI.Get<ChromeDriverService>(form, "chromeServer").ServiceUrl;
+            var profile = (string)((System.Collections.Generic.Dictionary<string, object>)
+                chrome.Capabilities.GetCapability("chrome"))["userDataDir"];
+            form.Close();
+            Assert.Empty(Browsers(profile));
+            Assert.Throws<SocketException>(() => new TcpClient(driver.Host, driver.Port));
+        }
+
+        /// <summary>Processes whose command line holds the text.</summary>
+        private static int[] Browsers(string text) =>
+            Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(name => name.All(char.IsDigit))
+                .Where(pid =>
+                {
+                    try { return File.ReadAllText("/proc/" + pid + "/cmdline").Contains(text); }
+                    catch (IOException) { return false; }
+                }).Select(int.Parse).ToArray();
+    }
+}

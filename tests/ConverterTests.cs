@@ -100,16 +100,19 @@ namespace DownloadMP3YoutubeNEW.Tests
         [Fact]
         public void DownloadWithIDMHandsTheLinkToIDMan()
         {
-            // with-stubs puts the IDMan.exe stand-in where Mono starts it, and the install folder
-            // under its literal name in the current folder, where Directory.Exists looks.
+            // with-stubs puts the IDMan.exe stand-in where Mono starts it; Directory.Exists looks
+            // for the install folder under its literal name in the current folder.
+            const string Install = "C:\\Program Files\\Internet Download Manager";
+            Directory.CreateDirectory(Install);
             File.Delete("abc123.mp3");
             UI.Get(form, Link, "rad128KBPS");
             UI.Get<ToolStripItem>(form, "btniDownloadIDM").PerformClick();
-            UI.WaitFor(() => File.Exists("abc123.mp3") && new FileInfo("abc123.mp3").Length > 0);
+            Assert.Null(UI.WaitFor(() => File.Exists("abc123.mp3") && new FileInfo("abc123.mp3").Length > 0));
             Assert.Equal("mp3 128 kbps of " + Link + ", time none", File.ReadAllText("abc123.mp3").Trim());
             Assert.Equal("abc123|" + Link + "|", File.ReadAllLines(UI.History).Single());
             Assert.Single(UI.Get<ListView>(form, "lvHistory").Items);
             File.Delete("abc123.mp3");
+            Directory.Delete(Install);
         }
 
         [Fact]
@@ -122,7 +125,7 @@ namespace DownloadMP3YoutubeNEW.Tests
             {
                 UI.Select(opened, 0);
                 UI.Click(opened, "toolStripMenuMoDiaChiLienKetBangChrome");
-                UI.WaitFor(() => Browsers(link).Any());
+                Assert.Null(UI.WaitFor(() => Browsers(link).Any()));
             }
             foreach (int pid in Browsers(link)) Process.GetProcessById(pid).Kill();
         }

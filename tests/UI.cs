@@ -47,16 +47,21 @@ namespace DownloadMP3YoutubeNEW.Tests
 
         public static void Click(frmMain form, string item) => Get<ToolStripItem>(form, item).PerformClick();
 
-        /// <summary>Pumps the form's messages until done() holds, for at most a minute.</summary>
-        public static void WaitFor(Func<bool> done)
+        /// <summary>Pumps the form's messages until done() holds, for at most a minute. Gives what
+        /// the message boxes shown meanwhile said, or null.</summary>
+        public static string WaitFor(Func<bool> done)
         {
             var end = DateTime.Now.AddMinutes(1);
-            while (!done())
+            string seen = Message(() =>
             {
-                if (DateTime.Now > end) throw new TimeoutException();
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
+                while (!done() && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+            });
+            if (!done()) throw new TimeoutException(seen);
+            return seen;
         }
 
         /// <summary>Pastes the link, picks the quality and presses Get until the status says success.</summary>
@@ -65,7 +70,7 @@ namespace DownloadMP3YoutubeNEW.Tests
             Get<TextBox>(form, "txtLinkYoutube").Text = link;
             Get<RadioButton>(form, quality).Checked = true;
             Get<Button>(form, "btnGet").PerformClick();
-            WaitFor(() => Get<Label>(form, "lblTrangThai1").Text == "Thành công");
+            Assert.Null(WaitFor(() => Get<Label>(form, "lblTrangThai1").Text == "Thành công"));
         }
 
         /// <summary>The file the converter site gives for the browser's current conversion.</summary>
@@ -76,10 +81,19 @@ namespace DownloadMP3YoutubeNEW.Tests
                 return web.DownloadString(chrome.FindElementById("downloadq").GetAttribute("href")).Trim();
         }
 
+        private static bool watching;
+
         /// <summary>Runs the action; each modal window it opens is read, then closed. A read that
         /// gives null is tried again at the next tick.</summary>
         public static string WhileModal(Action action, Func<Form, string> read)
         {
+            // Inside another WhileModal, that one reads the windows.
+            if (watching)
+            {
+                action();
+                return null;
+            }
+            watching = true;
             string seen = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -95,8 +109,15 @@ namespace DownloadMP3YoutubeNEW.Tests
                 }
             };
             timer.Start();
-            action();
-            timer.Dispose();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+                watching = false;
+            }
             return seen;
         }
 

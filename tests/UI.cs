@@ -3,7 +3,6 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
-using DownloadMP3YoutubeNEW;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

@@ -85,7 +85,6 @@ namespace DownloadMP3YoutubeNEW
             {
                 fileTemp.Create().Close();
                 fileTemp.Refresh();
-            fileTemp.Refresh();
                 fileTemp.Attributes = FileAttributes.Normal;
                 // The file was just created empty, so opening it at the start gives the same
                 // result as appending.

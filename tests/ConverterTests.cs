@@ -127,7 +127,8 @@ namespace DownloadMP3YoutubeNEW.Tests
                 UI.Click(opened, "toolStripMenuMoDiaChiLienKetBangChrome");
                 Assert.Null(UI.WaitFor(() => Browsers(link).Any()));
             }
-            foreach (int pid in Browsers(link)) Process.GetProcessById(pid).Kill();
+            // The first is the browser itself; its helpers end with it.
+            Process.GetProcessById(Browsers(link).Min()).Kill();
         }
 
         [Fact]

@@ -84,7 +84,7 @@ namespace DownloadMP3YoutubeNEW.Tests
                 UI.WaitFor(() => list.Items.Count == 1);
             }, dialog =>
             {
-                if (dialog.GetType().Name == "MessageBoxForm") return UI.Get<string>(dialog, "msgbox_text");
+                if (dialog.GetType().Name == "MessageBoxForm") return UI.MessageText(dialog);
                 // The save dialog is named after the title.
                 var name = UI.All(dialog).OfType<ComboBox>().FirstOrDefault(box => box.Text == "abc123");
                 if (name == null) return null;

@@ -121,7 +121,9 @@ namespace DownloadMP3YoutubeNEW.Tests
         }
 
         /// <summary>The texts of the message boxes the action shows, or null when it shows none.</summary>
-        public static string Message(Action action) =>
-            WhileModal(action, box => Get<string>(box, "msgbox_text"));
+        public static string Message(Action action) => WhileModal(action, MessageText);
+
+        /// <summary>What a message box says (Mono's message box form).</summary>
+        public static string MessageText(Form box) => Get<string>(box, "msgbox_text");
     }
 }

@@ -80,7 +80,7 @@ namespace DownloadMP3YoutubeNEW
 
                     // Convert runs on a pool thread so the browser steps, including the fixed
                     // two-second wait, do not freeze the form. It returns false after showing its
-                    // own error, and then the polling timer is never started.
+                    // own error; then the polling timer is never started and Get is enabled again.
                     Task<bool> convert = new Task<bool>(Convert);
                     convert.Start();
                     bool check = await convert;
@@ -90,6 +90,10 @@ namespace DownloadMP3YoutubeNEW
                     {
                         Status("Converting");
                         timerCheck.Start();
+                    }
+                    else
+                    {
+                        btnGet.Enabled = true;
                     }
                 }
             }
@@ -225,7 +229,8 @@ namespace DownloadMP3YoutubeNEW
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message);
+                // Convert runs on a pool thread; the message is shown on the form's thread.
+                Invoke(new Action(() => MessageBox.Show(ex.Message)));
                 return false;
             }
 
@@ -287,8 +292,11 @@ namespace DownloadMP3YoutubeNEW
 
                 i++;
             }
-            catch (WebDriverException ex)
+            catch (Exception ex)
             {
+                timerCheck.Stop();
+                i = 0;
+                btnGet.Enabled = true;
                 MessageBox.Show(ex.Message);
                 GiaiPhong();
                 return;
@@ -317,12 +325,11 @@ namespace DownloadMP3YoutubeNEW
 
             // Xử lý cắt ảnh
             chrome.GetScreenshot().SaveAsFile(df + "\\SC.png", OpenQA.Selenium.ScreenshotImageFormat.Png);
-            Bitmap bitmap = new Bitmap(df + "\\SC.png");
-            Bitmap bmpCrop = bitmap.Clone(cropArea, bitmap.PixelFormat);
-            bmpCrop.Save(df + "\\" + name + ".png");
             // Bitmap keeps its source file locked until disposed, so it must be disposed before
             // SC.png can be deleted.
-            bitmap.Dispose();
+            using (Bitmap bitmap = new Bitmap(df + "\\SC.png"))
+            using (Bitmap bmpCrop = bitmap.Clone(cropArea, bitmap.PixelFormat))
+                bmpCrop.Save(df + "\\" + name + ".png");
             File.Delete(df + "\\SC.png");
 
             // Xử lý vị trí mã QR
@@ -410,6 +417,12 @@ namespace DownloadMP3YoutubeNEW
         {
             try
             {
+                // A failed download adds no history row.
+                if (e.Error != null)
+                {
+                    MessageBox.Show(e.Error.Message);
+                    return;
+                }
                 // The history name is the chosen file name with its extension. The QR menu later
                 // strips ".mp3" from it to find the image.
                 string title = Path.GetFileName(fileName).Replace('|', '-');
@@ -447,10 +460,9 @@ namespace DownloadMP3YoutubeNEW
                     {
                         Process.Start("C:\\Program Files (x86)\\Internet Download Manager\\IDMan.exe", "/d " + quotedLink);
                     }
-                    // The history entry uses the fileName field, which holds the last path saved
-                    // through the Download button. It is empty if that button was never used.
+                    // IDM saves the file where it is set to, so the history entry has no path.
                     string title = GetTitleMusic().Replace('|', '-');
-                    FileFactory.GhiFile(title + "|" + linkPresent + "|" + fileName);
+                    FileFactory.GhiFile(title + "|" + linkPresent + "|");
                     LoadingHistory();
                 }
                 else
@@ -538,8 +550,15 @@ namespace DownloadMP3YoutubeNEW
         {
             if (lvHistory.SelectedIndices.Count > 0)
             {
-                // This opens the folder that holds the saved file, not the file itself.
-                Process.Start(Path.GetDirectoryName(lvHistory.SelectedItems[0].SubItems[2].Text));
+                try
+                {
+                    // This opens the folder that holds the saved file, not the file itself.
+                    Process.Start(Path.GetDirectoryName(lvHistory.SelectedItems[0].SubItems[2].Text));
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 

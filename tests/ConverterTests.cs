@@ -77,24 +77,16 @@ namespace DownloadMP3YoutubeNEW.Tests
             UI.Get(form, Link, "rad192KBPS");
             string path = Path.Combine(Path.GetTempPath(), "abc123-saved.mp3");
             File.Delete(path);
-            var list = UI.Get<ListView>(form, "lvHistory");
-            string seen = UI.WhileModal(() =>
-            {
-                UI.Get<Button>(form, "btnDownload").PerformClick();
-                UI.WaitFor(() => list.Items.Count == 1);
-            }, dialog =>
-            {
-                if (dialog.GetType().Name == "MessageBoxForm") return UI.MessageText(dialog);
-                // The save dialog is named after the title.
-                var name = UI.All(dialog).OfType<ComboBox>().FirstOrDefault(box => box.Text == "abc123");
-                if (name == null) return null;
-                name.Text = path;
-                dialog.AcceptButton.PerformClick();
-                return "saved";
-            });
-            Assert.Equal("saved\nTải thành công ABC123-SAVED.MP3", seen);
+            Assert.Equal("saved\nTải thành công ABC123-SAVED.MP3", UI.Download(form, path));
             Assert.Equal("mp3 192 kbps of " + Link + ", time none", File.ReadAllText(path).Trim());
             Assert.Equal("abc123-saved.mp3|" + Link + "|" + path, File.ReadAllLines(UI.History).Single());
+            Assert.Single(UI.Get<ListView>(form, "lvHistory").Items);
+
+            // A download that fails says so and adds no row.
+            string failed = UI.Download(form, "/proc/abc123.mp3");
+            Assert.StartsWith("saved\n", failed);
+            Assert.DoesNotContain("Tải thành công", failed);
+            Assert.Single(File.ReadAllLines(UI.History));
         }
 
         [Fact]
@@ -106,13 +98,44 @@ namespace DownloadMP3YoutubeNEW.Tests
             Directory.CreateDirectory(Install);
             File.Delete("abc123.mp3");
             UI.Get(form, Link, "rad128KBPS");
+            // A file saved earlier with Download is not this row's path.
+            string earlier = Path.Combine(Path.GetTempPath(), "abc123-earlier.mp3");
+            File.Delete(earlier);
+            UI.Download(form, earlier);
             UI.Get<ToolStripItem>(form, "btniDownloadIDM").PerformClick();
             Assert.Null(UI.WaitFor(() => File.Exists("abc123.mp3") && new FileInfo("abc123.mp3").Length > 0));
             Assert.Equal("mp3 128 kbps of " + Link + ", time none", File.ReadAllText("abc123.mp3").Trim());
-            Assert.Equal("abc123|" + Link + "|", File.ReadAllLines(UI.History).Single());
-            Assert.Single(UI.Get<ListView>(form, "lvHistory").Items);
+            Assert.Equal("abc123|" + Link + "|", File.ReadAllLines(UI.History)[1]);
+            Assert.Equal(2, UI.Get<ListView>(form, "lvHistory").Items.Count);
             File.Delete("abc123.mp3");
+            File.Delete(earlier);
             Directory.Delete(Install);
+        }
+
+        [Fact]
+        public void ErrorsWhileGettingLetGetBeUsedAgain()
+        {
+            var get = UI.Get<Button>(form, "btnGet");
+            var timer = UI.Get<Timer>(form, "timerCheck");
+            // A title that can't be a file name: the QR picture can't be saved under it.
+            UI.Get<CheckBox>(form, "chkSuDungMaQR").Checked = true;
+            UI.Get<TextBox>(form, "txtLinkYoutube").Text = "https://www.youtube.com/watch?v=AC/DC";
+            get.PerformClick();
+            Assert.NotNull(UI.WaitFor(() => get.Enabled && !timer.Enabled));
+
+            // The browser fails while the timer polls for the success page.
+            UI.Get<TextBox>(form, "txtLinkYoutube").Text = Link;
+            get.PerformClick();
+            UI.WaitFor(() => timer.Enabled);
+            UI.Get<ChromeDriver>(form, "chrome").Close();
+            Assert.NotNull(UI.WaitFor(() => get.Enabled && !timer.Enabled));
+
+            // The browser fails while Convert fills the form; its message is the form's own.
+            UI.Get(form, Link, "rad320KBPS");
+            UI.Get<ChromeDriver>(form, "chrome").Close();
+            get.PerformClick();
+            Assert.Equal("main", UI.WhileModal(() => UI.WaitFor(() => get.Enabled),
+                box => box.InvokeRequired ? "other thread" : "main"));
         }
 
         [Fact]

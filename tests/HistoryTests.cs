@@ -99,9 +99,22 @@ namespace DownloadMP3YoutubeNEW.Tests
         }
 
         [Fact]
+        public void ShowFolderOfARowWithoutAPathSaysSoAndGoesOn()
+        {
+            UI.Reset("Song.mp3|https://www.youtube.com/watch?v=s|");
+            using (var form = UI.Open())
+            {
+                UI.Select(form, 0);
+                Assert.NotNull(UI.Message(() => UI.Click(form, "toolStripMenuHienThiThuMucDaTai")));
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
         public void ShowQRCodeOpensTheTitlesSavedPicture()
         {
-            UI.Reset("Title.mp3|https://www.youtube.com/watch?v=t|/tmp/none/Title.mp3");
+            UI.Reset("Title.mp3|https://www.youtube.com/watch?v=t|/tmp/none/Title.mp3",
+                "Other.mp3|https://www.youtube.com/watch?v=o|");
             Directory.CreateDirectory(UI.QRFolder);
             string picture = UI.QRFolder + "\\Title.png";
             using (var bitmap = new System.Drawing.Bitmap(20, 20)) bitmap.Save(picture);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
@@ -33,7 +34,12 @@ namespace DownloadMP3YoutubeNEW.Tests
         public static T Get<T>(object owner, string field) =>
             (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 
-        public static void Select(frmMain form, int row) => Get<ListView>(form, "lvHistory").Items[row].Selected = true;
+        public static void Select(frmMain form, int row)
+        {
+            var list = Get<ListView>(form, "lvHistory");
+            list.SelectedItems.Clear();
+            list.Items[row].Selected = true;
+        }
 
         public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
         {
@@ -78,6 +84,30 @@ namespace DownloadMP3YoutubeNEW.Tests
             var chrome = Get<OpenQA.Selenium.Chrome.ChromeDriver>(form, "chrome");
             using (var web = new WebClient { Encoding = System.Text.Encoding.UTF8 })
                 return web.DownloadString(chrome.FindElementById("downloadq").GetAttribute("href")).Trim();
+        }
+
+        /// <summary>Presses Download, saves to the path in the save dialog named after the title and
+        /// waits for the message that ends the download. Gives "saved" and that message.</summary>
+        public static string Download(frmMain form, string path)
+        {
+            bool told = false;
+            return WhileModal(() =>
+            {
+                Get<Button>(form, "btnDownload").PerformClick();
+                WaitFor(() => told);
+            }, dialog =>
+            {
+                if (dialog.GetType().Name == "MessageBoxForm")
+                {
+                    told = true;
+                    return MessageText(dialog);
+                }
+                var name = All(dialog).OfType<ComboBox>().FirstOrDefault(box => box.Text == "abc123");
+                if (name == null) return null;
+                name.Text = path;
+                dialog.AcceptButton.PerformClick();
+                return "saved";
+            });
         }
 
         private static bool watching;

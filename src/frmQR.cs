@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 
 namespace DownloadMP3YoutubeNEW
@@ -7,8 +8,15 @@ namespace DownloadMP3YoutubeNEW
         public frmQR(string name)
         {
             InitializeComponent();
-            // The picture frmMain.QR() saved for this title.
-            picQR.ImageLocation = Application.StartupPath + "\\QR\\" + name + ".png";
+            // The picture frmMain.QR() saved for this title; a title without one shows the error picture.
+            try
+            {
+                picQR.ImageLocation = Application.StartupPath + "\\QR\\" + name + ".png";
+            }
+            catch (FileNotFoundException)
+            {
+                picQR.Image = picQR.ErrorImage;
+            }
         }
     }
 }

@@ -128,6 +128,15 @@ namespace DownloadMP3YoutubeNEW.Tests
                         return dialog.Name + " " + box.ImageLocation + " " + box.Image?.Width;
                     });
                 Assert.Equal("frmQR " + picture + " 20", shown);
+
+                // A title without a saved picture shows the error picture.
+                UI.Select(form, 1);
+                shown = UI.WhileModal(() => UI.Click(form, "ToolStripMenuItemHienThiMaQR"), dialog =>
+                {
+                    var box = UI.Get<PictureBox>(dialog, "picQR");
+                    return (box.Image == box.ErrorImage).ToString();
+                });
+                Assert.Equal("True", shown);
             }
         }
     }

@@ -309,10 +309,8 @@ namespace DownloadMP3YoutubeNEW
             // as a name.
             string name = GetTitleMusic().Replace('|', '-');
             IWebElement webEleQR = chrome.FindElementByXPath("//*[@id=\"stepProcessEnd\"]/div[1]/div/div[1]/div/div/div/div/div[3]/div/a/img");
-            // Width is read from Height and height from Width. The Rectangle below swaps them
-            // back, so the crop is the element's real width by height.
-            int width = webEleQR.Size.Height; // Kích thước theo chiều cao của bức ảnh
-            int height = webEleQR.Size.Width; // Kích thước theo chiều rộng của bức ảnh
+            int height = webEleQR.Size.Height; // Kích thước theo chiều cao của bức ảnh
+            int width = webEleQR.Size.Width; // Kích thước theo chiều rộng của bức ảnh
             int x = webEleQR.Location.X;
             int y = webEleQR.Location.Y;
             DirectoryInfo df = new DirectoryInfo(Application.StartupPath + "\\QR");
@@ -321,7 +319,7 @@ namespace DownloadMP3YoutubeNEW
             // The folder is set back to normal before new files are written into it. It is hidden
             // again once the QR image is in place.
             df.Attributes = FileAttributes.Normal;
-            Rectangle cropArea = new Rectangle(x, y, height, width); // Tạo một khung cho bức ảnh
+            Rectangle cropArea = new Rectangle(x, y, width, height); // Tạo một khung cho bức ảnh
 
             // Xử lý cắt ảnh
             chrome.GetScreenshot().SaveAsFile(df + "\\SC.png", OpenQA.Selenium.ScreenshotImageFormat.Png);

@@ -24,7 +24,7 @@ namespace DownloadMP3YoutubeNEW
 
         // Progress
         private string linkPresent;
-        private int i;
+        private int tickCount;
         private string fileName;
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -244,7 +244,7 @@ namespace DownloadMP3YoutubeNEW
                 // The counter can pass 100 before the timeout check below. Capping it keeps the
                 // value inside the progress bar's range of 0 to 100, since a ProgressBar rejects
                 // values above its Maximum.
-                progressBarCover.Value = Math.Min(i, 100);
+                progressBarCover.Value = Math.Min(tickCount, 100);
                 lblPercent.Text = progressBarCover.Value.ToString() + "%";
                 // Reaching this page is the only sign that conversion finished. The QR image, the
                 // title and the download link are all read from it later, so the browser must stay
@@ -261,7 +261,7 @@ namespace DownloadMP3YoutubeNEW
                         Status("Success");
                         btnDownload.Enabled = true;
                         QR();
-                        i = 0;
+                        tickCount = 0;
                         timerCheck.Stop();
                         timerCheck.Dispose();
                     }
@@ -272,30 +272,30 @@ namespace DownloadMP3YoutubeNEW
                         btnGet.Enabled = true;
                         Status("Success");
                         btnDownload.Enabled = true;
-                        i = 0;
+                        tickCount = 0;
                         timerCheck.Stop();
                         timerCheck.Dispose();
                     }
                 }
 
-                // This runs after the success check, which resets i to 0, so a finished conversion
-                // never also reports a timeout on the same tick. With the 300 ms interval, the
+                // This runs after the success check, which resets tickCount to 0, so a finished
+                // conversion never also reports a timeout on the same tick. With the 300 ms interval, the
                 // timeout fires after about 101 ticks, roughly 30 seconds.
-                if (i > 100)
+                if (tickCount > 100)
                 {
                     timerCheck.Stop();
                     timerCheck.Dispose();
-                    i = 0;
+                    tickCount = 0;
                     btnGet.Enabled = true;
                     MessageBox.Show("Lỗi! Kiểm tra lại tốc độ mạng");
                 }
 
-                i++;
+                tickCount++;
             }
             catch (Exception ex)
             {
                 timerCheck.Stop();
-                i = 0;
+                tickCount = 0;
                 btnGet.Enabled = true;
                 MessageBox.Show(ex.Message);
                 GiaiPhong();
@@ -376,10 +376,10 @@ namespace DownloadMP3YoutubeNEW
         /// </summary>
         private void Form1_MouseEnter(object sender, EventArgs e)
         {
-            string stringPhoto = Clipboard.GetText();
-            if (stringPhoto.Contains("https://www.youtube.com/"))
+            string clipboardText = Clipboard.GetText();
+            if (clipboardText.Contains("https://www.youtube.com/"))
             {
-                txtLinkYoutube.Text = stringPhoto.Trim();
+                txtLinkYoutube.Text = clipboardText.Trim();
             }
         }
 

@@ -476,8 +476,8 @@ namespace DownloadMP3YoutubeNEW
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DownloadMP3Youtube";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMain_FormClosed);
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.MouseEnter += new System.EventHandler(this.Form1_MouseEnter);
+            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.MouseEnter += new System.EventHandler(this.frmMain_MouseEnter);
             this.pnTime.ResumeLayout(false);
             this.pnTime.PerformLayout();
             this.ctmLVHistory.ResumeLayout(false);

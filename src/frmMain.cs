@@ -26,7 +26,7 @@ namespace DownloadMP3YoutubeNEW
         private string linkPresent;
         private int tickCount;
         private string fileName;
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             LoadingDefault();
             LoadingHistory();
@@ -374,7 +374,7 @@ namespace DownloadMP3YoutubeNEW
         /// Pasting happens only when the clipboard text contains the YouTube address prefix. Other
         /// clipboard text leaves the box unchanged.
         /// </summary>
-        private void Form1_MouseEnter(object sender, EventArgs e)
+        private void frmMain_MouseEnter(object sender, EventArgs e)
         {
             string clipboardText = Clipboard.GetText();
             if (clipboardText.Contains("https://www.youtube.com/"))

@@ -1,11 +1,7 @@
-#region
-
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-
-#endregion
 
 namespace DownloadMP3YoutubeNEW
 {
@@ -13,47 +9,47 @@ namespace DownloadMP3YoutubeNEW
     {
         public static List<string> DocFile()
         {
-            var fileTemp = new FileInfo(Application.StartupPath + "\\History.txt");
-            if (fileTemp.Exists)
+            var historyFile = new FileInfo(Application.StartupPath + "\\History.txt");
+            if (historyFile.Exists)
             {
                 // Clear the hidden flag before opening the file; the flag is set back only after a
                 // successful read, so a failed read leaves the file visible.
-                fileTemp.Attributes = FileAttributes.Normal;
+                historyFile.Attributes = FileAttributes.Normal;
 
                 // An empty file gives null, not an empty list, so callers must handle null both
                 // here and when the file is missing.
-                if (fileTemp.Length <= 0)
+                if (historyFile.Length <= 0)
                 {
                     return null;
                 }
 
-                var strData = new List<string>();
+                var lines = new List<string>();
                 using (var fStream = new FileStream(Application.StartupPath + "\\History.txt", FileMode.Open,
                     FileAccess.Read))
                 {
                     using (var srFile = new StreamReader(fStream))
                     {
-                        var fileNext = srFile.ReadLine();
-                        while (fileNext != null)
+                        var line = srFile.ReadLine();
+                        while (line != null)
                         {
-                            strData.Add(fileNext);
-                            fileNext = srFile.ReadLine();
+                            lines.Add(line);
+                            line = srFile.ReadLine();
                         }
 
                         srFile.Close();
-                        fileTemp.Attributes = FileAttributes.Hidden;
+                        historyFile.Attributes = FileAttributes.Hidden;
                     }
 
                     fStream.Close();
                 }
 
-                return strData;
+                return lines;
             }
             // A missing history file is created empty and hidden, and the method still returns
             // null.
-            fileTemp.Create().Close();
-            fileTemp.Refresh();
-            fileTemp.Attributes = FileAttributes.Hidden;
+            historyFile.Create().Close();
+            historyFile.Refresh();
+            historyFile.Attributes = FileAttributes.Hidden;
             return null;
         }
 
@@ -62,12 +58,12 @@ namespace DownloadMP3YoutubeNEW
         /// </summary>
         public static void GhiFile(string str)
         {
-            var fileTemp = new FileInfo(Application.StartupPath + "\\History.txt");
-            if (fileTemp.Exists)
+            var historyFile = new FileInfo(Application.StartupPath + "\\History.txt");
+            if (historyFile.Exists)
             {
                 // The attribute is set to Normal before writing, then back to Hidden after the
                 // write.
-                fileTemp.Attributes = FileAttributes.Normal;
+                historyFile.Attributes = FileAttributes.Normal;
                 using (var fStream = new FileStream(Application.StartupPath + "\\History.txt", FileMode.Append,
                     FileAccess.Write))
                 {
@@ -75,7 +71,7 @@ namespace DownloadMP3YoutubeNEW
                     {
                         sw.WriteLine(str);
                         sw.Close();
-                        fileTemp.Attributes = FileAttributes.Hidden;
+                        historyFile.Attributes = FileAttributes.Hidden;
                     }
 
                     fStream.Close();
@@ -83,9 +79,9 @@ namespace DownloadMP3YoutubeNEW
             }
             else
             {
-                fileTemp.Create().Close();
-                fileTemp.Refresh();
-                fileTemp.Attributes = FileAttributes.Normal;
+                historyFile.Create().Close();
+                historyFile.Refresh();
+                historyFile.Attributes = FileAttributes.Normal;
                 // The file was just created empty, so opening it at the start gives the same
                 // result as appending.
                 using (var fStream = new FileStream(Application.StartupPath + "\\History.txt", FileMode.Open,
@@ -95,7 +91,7 @@ namespace DownloadMP3YoutubeNEW
                     {
                         sw.WriteLine(str);
                         sw.Close();
-                        fileTemp.Attributes = FileAttributes.Hidden;
+                        historyFile.Attributes = FileAttributes.Hidden;
                     }
 
                     fStream.Close();
@@ -111,14 +107,14 @@ namespace DownloadMP3YoutubeNEW
         {
             try
             {
-                var fileTemp = new FileInfo(Application.StartupPath + "\\History.txt");
-                if (fileTemp.Exists)
+                var historyFile = new FileInfo(Application.StartupPath + "\\History.txt");
+                if (historyFile.Exists)
                 {
-                    fileTemp.Delete();
-                    var dicTemp = new DirectoryInfo(Application.StartupPath + "\\QR");
-                    if (dicTemp.Exists)
+                    historyFile.Delete();
+                    var qrFolder = new DirectoryInfo(Application.StartupPath + "\\QR");
+                    if (qrFolder.Exists)
                     {
-                        dicTemp.Delete(true);
+                        qrFolder.Delete(true);
                     }
 
                     return true;

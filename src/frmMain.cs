@@ -47,11 +47,11 @@ namespace DownloadMP3YoutubeNEW
                 // A null result means there is no history to show, and the list stays empty.
                 if (FileFactory.DocFile() != null)
                 {
-                    foreach (string temp in FileFactory.DocFile())
+                    foreach (string line in FileFactory.DocFile())
                     {
                         // Each history line has the form name|link|path. A line with fewer than
                         // three fields throws here and ends the load.
-                        string[] array = temp.Split('|');
+                        string[] array = line.Split('|');
                         ListViewItem item = new ListViewItem(array[0]);
                         item.SubItems.Add(array[1]);
                         item.SubItems.Add(array[2]);
@@ -313,27 +313,27 @@ namespace DownloadMP3YoutubeNEW
             int width = webEleQR.Size.Width; // Kích thước theo chiều rộng của bức ảnh
             int x = webEleQR.Location.X;
             int y = webEleQR.Location.Y;
-            DirectoryInfo df = new DirectoryInfo(Application.StartupPath + "\\QR");
-            if (!df.Exists) df.Create(); // Tạo thư mục QR
-            df.Refresh();
+            DirectoryInfo qrFolder = new DirectoryInfo(Application.StartupPath + "\\QR");
+            if (!qrFolder.Exists) qrFolder.Create(); // Tạo thư mục QR
+            qrFolder.Refresh();
             // The folder is set back to normal before new files are written into it. It is hidden
             // again once the QR image is in place.
-            df.Attributes = FileAttributes.Normal;
+            qrFolder.Attributes = FileAttributes.Normal;
             Rectangle cropArea = new Rectangle(x, y, width, height); // Tạo một khung cho bức ảnh
 
             // Xử lý cắt ảnh
-            chrome.GetScreenshot().SaveAsFile(df + "\\SC.png", OpenQA.Selenium.ScreenshotImageFormat.Png);
+            chrome.GetScreenshot().SaveAsFile(qrFolder + "\\SC.png", OpenQA.Selenium.ScreenshotImageFormat.Png);
             // Bitmap keeps its source file locked until disposed, so it must be disposed before
             // SC.png can be deleted.
-            using (Bitmap bitmap = new Bitmap(df + "\\SC.png"))
+            using (Bitmap bitmap = new Bitmap(qrFolder + "\\SC.png"))
             using (Bitmap bmpCrop = bitmap.Clone(cropArea, bitmap.PixelFormat))
-                bmpCrop.Save(df + "\\" + name + ".png");
-            File.Delete(df + "\\SC.png");
+                bmpCrop.Save(qrFolder + "\\" + name + ".png");
+            File.Delete(qrFolder + "\\SC.png");
 
             // Xử lý vị trí mã QR
-            picQR.ImageLocation = df + "\\" + name + ".png";
+            picQR.ImageLocation = qrFolder + "\\" + name + ".png";
             picQR.Visible = true;
-            df.Attributes = FileAttributes.Hidden;
+            qrFolder.Attributes = FileAttributes.Hidden;
 
         }
 
@@ -610,8 +610,8 @@ namespace DownloadMP3YoutubeNEW
                 return;
             }
             // History names include ".mp3", but QR images are saved under the bare title.
-            frmQR qR = new frmQR(lvHistory.SelectedItems[0].SubItems[0].Text.Replace(".mp3",""));
-            qR.ShowDialog();
+            frmQR qrForm = new frmQR(lvHistory.SelectedItems[0].SubItems[0].Text.Replace(".mp3",""));
+            qrForm.ShowDialog();
         }
     }
 }

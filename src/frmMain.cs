@@ -322,7 +322,7 @@ namespace DownloadMP3YoutubeNEW
             Rectangle cropArea = new Rectangle(x, y, width, height); // Tạo một khung cho bức ảnh
 
             // Xử lý cắt ảnh
-            chrome.GetScreenshot().SaveAsFile(qrFolder + "\\SC.png", OpenQA.Selenium.ScreenshotImageFormat.Png);
+            chrome.GetScreenshot().SaveAsFile(qrFolder + "\\SC.png", ScreenshotImageFormat.Png);
             // Bitmap keeps its source file locked until disposed, so it must be disposed before
             // SC.png can be deleted.
             using (Bitmap bitmap = new Bitmap(qrFolder + "\\SC.png"))

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace DownloadMP3YoutubeNEW.Tests
 {
-    /// <summary>Jobs that go through the converter site; run them under stubs/with-stubs.</summary>
+    /// <summary>Tests that go through the converter site; run them under stubs/with-stubs.</summary>
     public class ConverterTests : IDisposable
     {
         private const string Link = "https://www.youtube.com/watch?v=abc123";

@@ -279,8 +279,8 @@ namespace DownloadMP3YoutubeNEW
                 }
 
                 // This runs after the success check, which resets tickCount to 0, so a finished
-                // conversion never also reports a timeout on the same tick. With the 300 ms interval, the
-                // timeout fires after about 101 ticks, roughly 30 seconds.
+                // conversion never also reports a timeout on the same tick. With the 300 ms
+                // interval, the timeout fires after about 101 ticks, roughly 30 seconds.
                 if (tickCount > 100)
                 {
                     timerCheck.Stop();
